@@ -6,9 +6,9 @@
 set -u
 port=${CHAT_PORT:-8080}
 src=$(cd "$(dirname "$0")/002_WCFChatWeb/src" && pwd)
+dotnet build "$src/WCFChatWeb.csproj" -nologo -v q || exit 1
 run=$(mktemp -d)
 chmod 755 "$run"
-dotnet build "$src/WCFChatWeb.csproj" -nologo -v q || exit 1
 
 cat >"$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
