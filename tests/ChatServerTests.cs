@@ -70,6 +70,7 @@ namespace WCFChat.Tests
             Assert.Contains(ann, names);
             Assert.Contains(bob, names);
             Assert.Null(await GetUserList(new UserIdentify { UserName = NewName("ghost") }));
+            Assert.Null(await GetUserList(new UserIdentify { UserName = ann }));
         }
 
         [Fact]
@@ -81,9 +82,12 @@ namespace WCFChat.Tests
             Message msg = await SendMessage(ann, bob, "hello");
             Assert.Equal(ann.UserName, msg.From.UserName);
             Assert.Equal(bob, msg.To.UserName);
+            Assert.Null(msg.To.Token);
             Assert.Equal("hello", msg.MessageBody);
             Assert.False(string.IsNullOrEmpty(msg.SentTime));
             Assert.Null(await SendMessage(ann, NewName("ghost"), "hello"));
+            // An identity is the one Login gave, not just a name.
+            Assert.Null(await SendMessage(new UserIdentify { UserName = ann.UserName }, bob, "hello"));
         }
 
         [Fact]
@@ -93,9 +97,11 @@ namespace WCFChat.Tests
             UserIdentify bob = await Login(NewName("bob"));
             await SendMessage(ann, bob.UserName, "one");
             await SendMessage(ann, bob.UserName, "two");
+            Assert.Null(await GetMessage(new UserIdentify { UserName = bob.UserName }));
             var msgs = await GetMessage(bob);
             Assert.Equal(new[] { "one", "two" }, new[] { msgs[0].MessageBody, msgs[1].MessageBody });
             Assert.Equal(ann.UserName, msgs[0].From.UserName);
+            Assert.Null(msgs[0].From.Token);
             Assert.Null(await GetMessage(bob));
         }
 
@@ -106,6 +112,8 @@ namespace WCFChat.Tests
             UserIdentify ann = await Login(NewName("ann"));
             UserIdentify bobUI = await Login(bob);
             await SendMessage(ann, bob, "hello");
+            await Logoff(new UserIdentify { UserName = bob });
+            Assert.Contains(bob, await GetUserList(ann));
             Assert.Null(await Logoff(bobUI));
             Assert.DoesNotContain(bob, await GetUserList(ann));
             Assert.Null(await GetUserList(bobUI));

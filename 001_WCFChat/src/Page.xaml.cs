@@ -48,9 +48,9 @@ namespace WCFChat
 
         private void CSC_LoginCompleted(object sender, LoginCompletedEventArgs e)
         {
-            // A null identity means the server refused the name, so the name box stays editable
-            // for another try.
-            if (e.Result == null)
+            // A failed call or a null identity (the server refused the name) leaves the name box
+            // editable for another try.
+            if (e.Error != null || e.Result == null)
             {
                 Btn_Login.Content = "Failed";
                 IsOnLine = false;
@@ -71,12 +71,12 @@ namespace WCFChat
         }
 
         /// <summary>
-        /// The service returns null on a successful logoff; a non-null result is treated as failure
-        /// and leaves the user online.
+        /// The service returns null on a successful logoff; a failed call or a non-null result is
+        /// treated as failure and leaves the user online.
         /// </summary>
         private void CSC_LogoffCompleted(object sender, LogoffCompletedEventArgs e)
         {
-            if (e.Result == null)
+            if (e.Error == null && e.Result == null)
             {
                 Btn_Login.Content = "Login";
                 IsOnLine = false;
@@ -92,7 +92,7 @@ namespace WCFChat
 
         private void CSC_GetUserListCompleted(object sender, GetUserListCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 // The list is rebuilt on every poll, so the selection is lost each second while
                 // Tag keeps the recipient.
@@ -108,7 +108,7 @@ namespace WCFChat
 
         private void CSC_SendMessageCompleted(object sender, SendMessageCompletedEventArgs e)
         {
-            if (e.Result == null)
+            if (e.Error != null || e.Result == null)
             {
                 OutputLine("Error Sending Msg!");
             }
@@ -122,7 +122,7 @@ namespace WCFChat
 
         private void CSC_GetMessageCompleted(object sender, GetMessageCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 if (e.Result.Count != 0)
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Security.Cryptography;
 using System.ServiceModel.Activation;
 using System.ServiceModel;
 using System.ServiceModel.Web;
@@ -10,6 +11,7 @@ namespace WCFChat.Web
 {
     [ServiceContract(Namespace = "")]
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
     public class ChatServer
     {
         [OperationContract]
@@ -17,6 +19,9 @@ namespace WCFChat.Web
         {
             UserIdentify User_Identify = new UserIdentify();
             User_Identify.UserName = UserName;
+            byte[] Token = new byte[16];
+            TokenSource.GetBytes(Token);
+            User_Identify.Token = Convert.ToBase64String(Token);
             if (UserList.Keys.Contains(UserName))
             {
                 return null;
@@ -31,7 +36,7 @@ namespace WCFChat.Web
         [OperationContract]
         public List<String> GetUserList(UserIdentify YourIdentify)
         {
-            if (UserList.Keys.Contains(YourIdentify.User_Name))
+            if (IsLoggedIn(YourIdentify))
             {
                 return new List<string>(UserList.Keys);
             }
@@ -44,7 +49,7 @@ namespace WCFChat.Web
         [OperationContract]
         public UserIdentify Logoff(UserIdentify UI)
         {
-            if (UserList.Keys.Contains(UI.User_Name))
+            if (IsLoggedIn(UI))
             {
                 UserList.Remove(UI.User_Name);
                 MessageList.Remove(UI.User_Name);
@@ -59,12 +64,12 @@ namespace WCFChat.Web
         [OperationContract]
         public Message SendMessage(UserIdentify Sender , string TargetName , string MessageBody)
         {
-            if (UserList.Keys.Contains(TargetName))
+            if (IsLoggedIn(Sender) && UserList.Keys.Contains(TargetName))
             {
                 Message msg = new Message();
                 msg.SentTime = DateTime.Now.ToShortTimeString();
-                msg.To = UserList[TargetName];
-                msg.From = Sender;
+                msg.To = new UserIdentify { UserName = TargetName };
+                msg.From = new UserIdentify { UserName = Sender.User_Name };
                 msg.MessageBody = MessageBody;
                 if (!MessageList.Keys.Contains(msg.To.User_Name))
                 {
@@ -82,7 +87,7 @@ namespace WCFChat.Web
         [OperationContract]
         public List<Message> GetMessage(UserIdentify Receiver)
         {
-            if (MessageList.Keys.Contains(Receiver.User_Name))
+            if (IsLoggedIn(Receiver) && MessageList.Keys.Contains(Receiver.User_Name))
             {
                 List<Message> msg = new List<Message>(MessageList[Receiver.User_Name]);
                 MessageList.Remove(Receiver.User_Name);
@@ -93,6 +98,15 @@ namespace WCFChat.Web
                 return null;
             }
         }
+
+        // An identity counts only with the token that Login gave it.
+        private static bool IsLoggedIn(UserIdentify UI)
+        {
+            UserIdentify Known;
+            return UserList.TryGetValue(UI.User_Name, out Known) && Known.Token == UI.Token;
+        }
+
+        private static RandomNumberGenerator TokenSource = RandomNumberGenerator.Create();
 
         private static Dictionary<string, List<Message>> MessageList = new Dictionary<string, List<Message>>();
         
@@ -105,6 +119,9 @@ namespace WCFChat.Web
     {
         [DataMember]
         internal string UserName;
+
+        [DataMember]
+        internal string Token;
         
         [DataMember]
         public string User_Name

@@ -9,6 +9,9 @@ namespace WCFChat.ChatServerRef {
     public partial class UserIdentify : object {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Token { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string UserName { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
