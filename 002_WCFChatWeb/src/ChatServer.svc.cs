@@ -19,15 +19,15 @@ namespace WCFChat.Web
         {
             UserIdentify User_Identify = new UserIdentify();
             User_Identify.UserName = UserName;
-            byte[] Token = new byte[16];
-            TokenSource.GetBytes(Token);
-            User_Identify.Token = Convert.ToBase64String(Token);
             if (UserList.Keys.Contains(UserName))
             {
                 return null;
             }
             else
             {
+                byte[] Token = new byte[16];
+                TokenSource.GetBytes(Token);
+                User_Identify.Token = Convert.ToBase64String(Token);
                 UserList.Add(UserName, User_Identify);
                 return User_Identify;
             }
