@@ -5,8 +5,8 @@
 # service answers, then stops, exiting with the command's status.
 set -u
 port=${CHAT_PORT:-8080}
-src=$(cd "$(dirname "$0")/002_WCFChatWeb/src" && pwd)
-dotnet build "$src/WCFChatWeb.csproj" -nologo -v q || exit 1
+src=$(cd "$(dirname "$0")/WCFChat.Web" && pwd)
+dotnet build "$src/WCFChat.Web.csproj" -nologo -v q || exit 1
 run=$(mktemp -d)
 chmod 755 "$run"
 
